@@ -13,6 +13,8 @@ public class DebugUI : MonoBehaviour
 
     private void Start()
     {
+        btn_Close.onClick.AddListener(Close);
+        btn_Clear.onClick.AddListener(Clear);
     }
 
     private void Update()

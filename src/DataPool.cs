@@ -1,0 +1,5 @@
+public class DataPool
+{
+    public int LifeNumber;
+    public int currentLevelId;
+}

@@ -1,0 +1,6 @@
+public enum E_AdType
+{
+    normal,
+    life,
+    freeplay
+}
