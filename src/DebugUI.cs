@@ -37,6 +37,6 @@ public class DebugUI : MonoBehaviour
     public void Close()
     {
         // Hiding keeps the collected log.
-        gameObject.SetActive(value: false);
+        gameObject.SetActive(false);
     }
 }
